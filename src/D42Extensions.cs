@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+
+namespace CyraVex
+{
+    public static class D42Extensions
+    {
+        /// <summary>
+        /// True only if the key exists and its value is a string with non-whitespace text; values
+        /// of other types count as absent.
+        /// </summary>
+        public static bool ConatinsValidItem(this Dictionary<string, object> dict, string key)
+        {
+            return dict.ContainsKey(key) &&
+                !string.IsNullOrWhiteSpace(dict[key] as string);
+        }
+    }
+}
