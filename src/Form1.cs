@@ -199,7 +199,7 @@ namespace CyraVex
 
                         // Only fields whose key is in the profile's list are written. A field with
                         // a blank key or a blank or non-string value is skipped.
-                        if (_currentProfile.DeviceCustomKeys.Length != 0 && D42Extensions.ConatinsValidItem(device, "custom_fields"))
+                        if (_currentProfile.DeviceCustomKeys.Length != 0 && device.ContainsKey("custom_fields"))
                         {
                             foreach (Dictionary<string, object> field in (object[]) device["custom_fields"])
                             {
