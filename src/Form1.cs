@@ -96,11 +96,13 @@ namespace CyraVex
         
         private void _pageSettingsBtn_Click(object sender, EventArgs e)
         {
-            // The dialog edits the document's default page settings directly. After OK, only a
-            // preview redraw is needed.
+            // The dialog edits the document's default page settings directly. After OK, the
+            // preview is redrawn from the first code.
             _pageSetupDlg.PageSettings = _printDocument.DefaultPageSettings;
             if (_pageSetupDlg.ShowDialog(this) == DialogResult.OK)
             {
+                _currentImage = 0;
+                _currentY = 0;
                 _printPreviewCtrl.InvalidatePreview();
             }
         }
@@ -299,6 +301,8 @@ namespace CyraVex
             // or it would output nothing.
             _currentImage = 0;
             _currentY = 0;
+            // The preview leaves its own controller on the document; it puts it back when it next draws.
+            _printDocument.PrintController = new StandardPrintController();
             _printDocument.Print();
         }
 
