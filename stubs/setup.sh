@@ -9,6 +9,6 @@ if ! dpkg -s $packages >/dev/null 2>&1; then
     DEBIAN_FRONTEND=noninteractive apt-get install -y --no-install-recommends $packages
 fi
 pgrep -x cupsd >/dev/null || cupsd
-for _ in $(seq 50); do lpstat -r >/dev/null 2>&1 && break; sleep 0.2; done
+for _ in $(seq 150); do lpstat -r 2>/dev/null | grep -q "is running" && break; sleep 0.2; done
 lpstat -p PDF >/dev/null 2>&1 || lpadmin -p PDF -E -v cups-pdf:/ -m lsb/usr/cups-pdf/CUPS-PDF_opt.ppd
 lpadmin -d PDF
