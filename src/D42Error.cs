@@ -10,8 +10,10 @@ namespace CyraVex
         /// </summary>
         public static void Show(IWin32Window owner, string message, Exception excp, string raw)
         {
-            var frm = new D42Error(message, excp, raw);
-            frm.ShowDialog(owner);
+            using (var frm = new D42Error(message, excp, raw))
+            {
+                frm.ShowDialog(owner);
+            }
         }
 
         private D42Error(string message, Exception excp, string raw)

@@ -83,14 +83,21 @@ namespace CyraVex
                 {
                     moreImages = false;
                 }
+
+                image.Dispose();
+                qrCode.Dispose();
             }
 
             // Only the vertical position restarts per page. _currentImage carries over so the next
             // page continues with the next code.
             _currentY = 0;
-            // Each rendered page raises the page selector's upper bound by one.
-            // _getQrCodesBtn_Click sets it back to 0 before the preview is redrawn.
-            _pageCtrl.Maximum += 1;
+            // Each page rendered for the preview raises the page selector's upper bound by one;
+            // printing leaves it. _getQrCodesBtn_Click and _pageSettingsBtn_Click set it back to 0
+            // before the preview is redrawn.
+            if (_printDocument.PrintController.IsPreview)
+            {
+                _pageCtrl.Maximum += 1;
+            }
             e.HasMorePages = _currentImage < _qrCodes.Count;
         }
         
@@ -103,6 +110,7 @@ namespace CyraVex
             {
                 _currentImage = 0;
                 _currentY = 0;
+                _pageCtrl.Maximum = 0;
                 _printPreviewCtrl.InvalidatePreview();
             }
         }
@@ -126,7 +134,7 @@ namespace CyraVex
 
                 // This first call only reads total_count for the confirmation prompt, so it asks
                 // for no extra columns. Both queries return at most 1000 devices.
-                var queryUrl = string.Format("api/1.0/devices/all/?name={0}&limit=1000&include_cols=", _deviceNameTxt.Text);
+                var queryUrl = string.Format("api/1.0/devices/all/?name={0}&limit=1000&include_cols=", Uri.EscapeDataString(_deviceNameTxt.Text));
                 var cydelix = GetApiCall(queryUrl, out raw);
 
                 if (MessageBox.Show(this, string.Format("{0} device(s) found. Proceed to generate QR codes?", cydelix["total_count"]), "Attention", MessageBoxButtons.YesNo) == DialogResult.Yes)
@@ -165,7 +173,7 @@ namespace CyraVex
                         columns.Append(",custom_fields");
                     }
 
-                    queryUrl = string.Format("api/1.0/devices/all/?name={0}&limit=1000&include_cols={1}", _deviceNameTxt.Text, columns);
+                    queryUrl = string.Format("api/1.0/devices/all/?name={0}&limit=1000&include_cols={1}", Uri.EscapeDataString(_deviceNameTxt.Text), columns);
                     cydelix = GetApiCall(queryUrl, out raw);
 
                     _qrCodes.Clear();
@@ -252,7 +260,7 @@ namespace CyraVex
                 _currentY = 0;
                 _pageCtrl.Minimum = 1;
                 _pageCtrl.Maximum = 0;
-                _printPreviewCtrl.StartPage = 1;
+                _printPreviewCtrl.StartPage = 0;
                 _printPreviewCtrl.InvalidatePreview();
             }
             catch (Exception ex)
@@ -292,7 +300,9 @@ namespace CyraVex
 
         private void _pageCtrl_ValueChanged(object sender, EventArgs e)
         {
-            _printPreviewCtrl.StartPage = Convert.ToInt32(_pageCtrl.Value);
+            // The selector counts pages from 1 and the preview's StartPage from 0. Setting Maximum
+            // to 0 also lowers Minimum to 0, and that value shows the first page as well.
+            _printPreviewCtrl.StartPage = Math.Max(0, Convert.ToInt32(_pageCtrl.Value) - 1);
         }
 
         private void _printBtn_Click(object sender, EventArgs e)

@@ -27,13 +27,12 @@ namespace CyraVex.Tests
                 var pageCtrl = Ui.Find<NumericUpDown>(form, "_pageCtrl");
                 var preview = Ui.Find<PrintPreviewControl>(form, "_printPreviewCtrl");
                 Assert.Equal(3, pageCtrl.Maximum);
-                // Mono's preview shows Rows + 1 rows of pages, so its last start page is the one
-                // whose view ends at the last page.
-                int lastStart = 3 + 1 - (preview.Rows + 1) * preview.Columns;
+                // The preview opens on the first page, and the selector's page n is StartPage n - 1.
+                Assert.Equal(0, preview.StartPage);
                 for (int page = 1; page <= 3; page++)
                 {
                     pageCtrl.Value = page;
-                    Assert.Equal(Math.Min(page, lastStart), preview.StartPage);
+                    Assert.Equal(page - 1, preview.StartPage);
                 }
             }
         }
