@@ -186,23 +186,23 @@ namespace CyraVex
                         // link line.
                         qr.AppendFormat("\n {0}/admin/rackraj/device_mobile_view/{1}", _currentProfile.BaseUrl.TrimEnd(new char[]{'\\', '/'}), device["device_id"]);
 
-                        if (_currentProfile.IncludeNameInQR && D42Extensions.ConatinsValidItem(device, "name"))
+                        if (_currentProfile.IncludeNameInQR && D42Extensions.ContainsValidItem(device, "name"))
                         {
                             qr.AppendFormat("\n Name: {0}", device["name"]);
                         }
-                        if (_currentProfile.IncludeSerialInQR && D42Extensions.ConatinsValidItem(device, "serial_no"))
+                        if (_currentProfile.IncludeSerialInQR && D42Extensions.ContainsValidItem(device, "serial_no"))
                         {
                             qr.AppendFormat("\n SN: {0}", device["serial_no"]);
                         }
-                        if (_currentProfile.IncludeLocationInQR && D42Extensions.ConatinsValidItem(device, "calculated_location"))
+                        if (_currentProfile.IncludeLocationInQR && D42Extensions.ContainsValidItem(device, "calculated_location"))
                         {
                             qr.AppendFormat("\n loc: {0}", device["calculated_location"]);
                         }
-                        if (_currentProfile.IncludeModelInQR && D42Extensions.ConatinsValidItem(device, "hw_model"))
+                        if (_currentProfile.IncludeModelInQR && D42Extensions.ContainsValidItem(device, "hw_model"))
                         {
                             qr.AppendFormat("\n HW: {0}", device["hw_model"]);
                         }
-                        if (_currentProfile.IncludeAssetInQR && D42Extensions.ConatinsValidItem(device, "asset_no"))
+                        if (_currentProfile.IncludeAssetInQR && D42Extensions.ContainsValidItem(device, "asset_no"))
                         {
                             qr.AppendFormat("\n AN: {0}", device["asset_no"]);
                         }
@@ -229,11 +229,11 @@ namespace CyraVex
                         {
                             if (_currentProfile.IncludeNameText || _currentProfile.IncludeAssetText || _currentProfile.CustomText.Length > 0)
                             {
-                                if (_currentProfile.IncludeNameText && D42Extensions.ConatinsValidItem(device, "name"))
+                                if (_currentProfile.IncludeNameText && D42Extensions.ContainsValidItem(device, "name"))
                                 {
                                     text.AppendFormat("\n{0}", device["name"]);
                                 }
-                                if (_currentProfile.IncludeAssetText && D42Extensions.ConatinsValidItem(device, "asset_no"))
+                                if (_currentProfile.IncludeAssetText && D42Extensions.ContainsValidItem(device, "asset_no"))
                                 {
                                     text.AppendFormat("\nAN: {0}", device["asset_no"]);
                                 }
