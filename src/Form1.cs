@@ -135,9 +135,9 @@ namespace CyraVex
                 // This first call only reads total_count for the confirmation prompt, so it asks
                 // for no extra columns. Both queries return at most 1000 devices.
                 var queryUrl = string.Format("api/1.0/devices/all/?name={0}&limit=1000&include_cols=", Uri.EscapeDataString(_deviceNameTxt.Text));
-                var cydelix = GetApiCall(queryUrl, out raw);
+                var response = GetApiCall(queryUrl, out raw);
 
-                if (MessageBox.Show(this, string.Format("{0} device(s) found. Proceed to generate QR codes?", cydelix["total_count"]), "Attention", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                if (MessageBox.Show(this, string.Format("{0} device(s) found. Proceed to generate QR codes?", response["total_count"]), "Attention", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
                     StringBuilder columns = new StringBuilder();
                     columns.Append("device_id");
@@ -174,11 +174,11 @@ namespace CyraVex
                     }
 
                     queryUrl = string.Format("api/1.0/devices/all/?name={0}&limit=1000&include_cols={1}", Uri.EscapeDataString(_deviceNameTxt.Text), columns);
-                    cydelix = GetApiCall(queryUrl, out raw);
+                    response = GetApiCall(queryUrl, out raw);
 
                     _qrCodes.Clear();
 
-                    foreach (Dictionary<string, object> device in (object[]) cydelix["Devices"])
+                    foreach (Dictionary<string, object> device in (object[]) response["Devices"])
                     {
                         StringBuilder qr = new StringBuilder();
                         // Trailing slashes and backslashes are trimmed from the base URL so the
@@ -344,11 +344,11 @@ namespace CyraVex
                 // still lets the other load.
                 try
                 {
-                    var cydelix = GetApiCall("api/1.0/qr_profiles/", out raw);
+                    var response = GetApiCall("api/1.0/qr_profiles/", out raw);
 
                     _profilesCmb.Items.Clear();
 
-                    foreach (object item in (object[]) cydelix["qr_profiles"])
+                    foreach (object item in (object[]) response["qr_profiles"])
                     {
                         var profile = new D42Profile(item as Dictionary<string, object>);
 
@@ -369,11 +369,11 @@ namespace CyraVex
                 raw = null;
                 try
                 {
-                    var cydelix = GetApiCall("internal/ajax/custompairs/?device&get_names", out raw);
+                    var response = GetApiCall("internal/ajax/custompairs/?device&get_names", out raw);
 
                     _customFieldsLst.Items.Clear();
 
-                    foreach (Dictionary<string, object> item in (object[])  cydelix["fields"])
+                    foreach (Dictionary<string, object> item in (object[])  response["fields"])
                     {
                         // This is an unboxing cast, so it succeeds only if the parsed key is a
                         // boxed int.
