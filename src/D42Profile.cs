@@ -96,12 +96,12 @@ namespace CyraVex
 
             // Each entry is an object whose "key" member must exist; a non-string key is stored as
             // null.
-            var ackYak = profile["asset_custom_keys"] as object[];
-            if (ackYak != null)
+            var assetKeys = profile["asset_custom_keys"] as object[];
+            if (assetKeys != null)
             {
-                AssetCustomKeys = new string[ackYak.Count()];
+                AssetCustomKeys = new string[assetKeys.Count()];
                 int i = 0;
-                foreach (Dictionary<string, object> it in ackYak)
+                foreach (Dictionary<string, object> it in assetKeys)
                 {
                     AssetCustomKeys[i] = it["key"] as string;
 
@@ -113,12 +113,12 @@ namespace CyraVex
                 AssetCustomKeys = new string[0];
             }
 
-            var dckYak = profile["device_custom_keys"] as object[];
-            if (dckYak != null)
+            var deviceKeys = profile["device_custom_keys"] as object[];
+            if (deviceKeys != null)
             {
-                DeviceCustomKeys = new string[dckYak.Count()];
+                DeviceCustomKeys = new string[deviceKeys.Count()];
                 int i = 0;
-                foreach (Dictionary<string, object> it in dckYak)
+                foreach (Dictionary<string, object> it in deviceKeys)
                 {
                     DeviceCustomKeys[i] = it["key"] as string;
 
