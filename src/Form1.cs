@@ -285,7 +285,7 @@ namespace CyraVex
                 
             }
             else if (_useManualRad.Checked) {
-                System.Collections.Generic.List<string> customKeys = new System.Collections.Generic.List<System.String>();
+                List<string> customKeys = new List<string>();
                 // The custom keys come from each checked item's ToString. They are matched against
                 // each device's custom field "key".
                 foreach (SimpleItem item in _customFieldsLst.CheckedItems) {
